@@ -144,12 +144,12 @@ ConfigurationProperty("ImageSize")]
         }
         /// <summary>
         /// Formats the token as lowercase hex, two digits per byte; an empty or null token gives
-        /// "None", as an unsigned assembly expects.
+        /// "null", as an unsigned assembly's display name says.
         /// </summary>
         static string GetPublicKeyToken(byte[] bytes)
         {
             if (bytes == null || bytes.Length == 0)
-                return "None";
+                return "null";
 
             string publicKeyToken = string.Empty;
             for (int i = 0; i < bytes.GetLength(0); i++)
