@@ -307,6 +307,7 @@ namespace quavitra {
             this.radioHeightPixel.Size = new System.Drawing.Size(56, 20);
             this.radioHeightPixel.TabIndex = 1;
             this.radioHeightPixel.Text = "Pixels";
+            this.radioHeightPixel.CheckedChanged += new System.EventHandler(this.MeasurementOptionChanged);
             // 
             // radioHeightPercent
             // 
@@ -315,6 +316,7 @@ namespace quavitra {
             this.radioHeightPercent.Size = new System.Drawing.Size(64, 20);
             this.radioHeightPercent.TabIndex = 0;
             this.radioHeightPercent.Text = "Percent";
+            this.radioHeightPercent.CheckedChanged += new System.EventHandler(this.MeasurementOptionChanged);
             // 
             // listVerticalAlignment
             // 
@@ -364,6 +366,7 @@ namespace quavitra {
             this.radioWidthPixel.Size = new System.Drawing.Size(56, 20);
             this.radioWidthPixel.TabIndex = 1;
             this.radioWidthPixel.Text = "Pixels";
+            this.radioWidthPixel.CheckedChanged += new System.EventHandler(this.MeasurementOptionChanged);
             // 
             // radioWidthPercent
             // 
@@ -372,6 +375,7 @@ namespace quavitra {
             this.radioWidthPercent.Size = new System.Drawing.Size(64, 20);
             this.radioWidthPercent.TabIndex = 0;
             this.radioWidthPercent.Text = "Percent";
+            this.radioWidthPercent.CheckedChanged += new System.EventHandler(this.MeasurementOptionChanged);
             // 
             // listHorizontalAlignment
             // 
