@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using quavitra;
@@ -20,6 +22,15 @@ namespace Tests
         private T Find<T>(string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Raises a control's event as a user's key or click would.
+        /// </summary>
+        private static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
         }
 
         private static HtmlTableCellProperty Cell()
@@ -110,11 +121,55 @@ namespace Tests
 
             border.SelectedColor = Color.Blue;
             Assert.Equal("Blue", border.Text);
-            typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(border, new object[] { new KeyEventArgs(Keys.Delete) });
+            Raise(border, "OnKeyUp", new KeyEventArgs(Keys.Delete));
 
             Assert.Equal("", border.Text);
             Assert.Equal(Color.Empty, form.TableCellProperties.BorderColor);
+        }
+   
+        [Fact]
+        public void UnitSwitchSetsMaximumAndStep()
+        {
+            NumericUpDown width = Find<NumericUpDown>("numericWidth");
+            HtmlTableCellProperty cell = Cell();
+            cell.CellWidth = 3000;
+            cell.TableCellWidthMeasurement = MeasurementOption.Percent;
+            form.TableCellProperties = cell;
+
+            Assert.Equal(100, width.Value);
+            Assert.Equal(100, width.Maximum);
+            Assert.Equal(5, width.Increment);
+            Find<RadioButton>("radioWidthPixel").Checked = true;
+            Assert.Equal(2500, width.Maximum);
+            Assert.Equal(125, width.Increment);
+            Find<RadioButton>("radioHeightPixel").Checked = true;
+            Assert.Equal(2500, Find<NumericUpDown>("numericHeight").Maximum);
+            Find<RadioButton>("radioHeightPercent").Checked = true;
+            Assert.Equal(5, Find<NumericUpDown>("numericHeight").Increment);
+        }
+
+        [Fact]
+        public void HelpButtonAsksForTheFormsTopic()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string viewer = Path.Combine(folder, "viewer"), asked = Path.Combine(folder, "asked");
+            File.WriteAllText(viewer, "#!/bin/sh\necho \"$1\" > " + asked + ".part && mv " + asked + ".part " + asked + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + viewer).WaitForExit();
+            Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", viewer);
+            try
+            {
+                Raise(Find<Button>("bHelp"), "OnClick", EventArgs.Empty);
+
+                for (int i = 0; i < 100 && !File.Exists(asked); i++)
+                    Thread.Sleep(50);
+                Assert.Equal("HelpEditor.chm::/TableCellPropertyForm.htm\n", File.ReadAllText(asked));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", null);
+                Directory.Delete(folder, true);
+            }
         }
     }
 }
