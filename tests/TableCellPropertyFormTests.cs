@@ -160,6 +160,7 @@ namespace Tests
             try
             {
                 Raise(Find<Button>("bHelp"), "OnClick", EventArgs.Empty);
+                Assert.Equal(DialogResult.None, form.DialogResult);
 
                 for (int i = 0; i < 100 && !File.Exists(asked); i++)
                     Thread.Sleep(50);

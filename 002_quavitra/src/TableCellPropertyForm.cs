@@ -466,7 +466,7 @@ namespace quavitra {
             // 
             // bHelp
             // 
-            this.bHelp.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.bHelp.DialogResult = System.Windows.Forms.DialogResult.None;
             this.bHelp.Location = new System.Drawing.Point(317, 300);
             this.bHelp.Name = "bHelp";
             this.bHelp.Size = new System.Drawing.Size(75, 23);
