@@ -16,9 +16,9 @@ namespace quavitra {
         private HtmlTableCellProperty tableCellProperties;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Button bCancel;
-        private System.Windows.Forms.Button bInsert;
+        private System.Windows.Forms.Button bOK;
         private System.Windows.Forms.GroupBox groupLayout;
-        private System.Windows.Forms.GroupBox groupTable;
+        private System.Windows.Forms.GroupBox groupBorders;
         private System.Windows.Forms.Label labelWidth;
         private System.Windows.Forms.NumericUpDown numericWidth;
         private System.Windows.Forms.Panel groupPercentPixelWidth;
@@ -27,7 +27,7 @@ namespace quavitra {
         private System.Windows.Forms.ComboBox listHorizontalAlignment;
         private System.Windows.Forms.Label labelHorizontalAlign;
         private DevComponents.DotNetBar.ColorPickerButton colorPickerBorderColor;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label labelBorderColor;
         private System.Windows.Forms.GroupBox groupBackground;
         private System.Windows.Forms.Label labelBackgroundColor;
         private DevComponents.DotNetBar.ColorPickerButton colorPickerBackgroundColor;
@@ -191,7 +191,7 @@ namespace quavitra {
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TableCellPropertyForm));
             this.bCancel = new System.Windows.Forms.Button();
-            this.bInsert = new System.Windows.Forms.Button();
+            this.bOK = new System.Windows.Forms.Button();
             this.groupLayout = new System.Windows.Forms.GroupBox();
             this.checkBoxNoWrap = new System.Windows.Forms.CheckBox();
             this.labelHeight = new System.Windows.Forms.Label();
@@ -208,8 +208,8 @@ namespace quavitra {
             this.radioWidthPercent = new System.Windows.Forms.RadioButton();
             this.listHorizontalAlignment = new System.Windows.Forms.ComboBox();
             this.labelHorizontalAlign = new System.Windows.Forms.Label();
-            this.groupTable = new System.Windows.Forms.GroupBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.groupBorders = new System.Windows.Forms.GroupBox();
+            this.labelBorderColor = new System.Windows.Forms.Label();
             this.colorPickerBorderColor = new DevComponents.DotNetBar.ColorPickerButton();
             this.groupBackground = new System.Windows.Forms.GroupBox();
             this.labelBackgroundColor = new System.Windows.Forms.Label();
@@ -221,7 +221,7 @@ namespace quavitra {
             this.groupPercentPixelHeight.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericWidth)).BeginInit();
             this.groupPercentPixelWidth.SuspendLayout();
-            this.groupTable.SuspendLayout();
+            this.groupBorders.SuspendLayout();
             this.groupBackground.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -235,15 +235,15 @@ namespace quavitra {
             this.bCancel.TabIndex = 4;
             this.bCancel.Text = "Cancel";
             // 
-            // bInsert
+            // bOK
             // 
-            this.bInsert.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.bInsert.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.bInsert.Location = new System.Drawing.Point(156, 300);
-            this.bInsert.Name = "bInsert";
-            this.bInsert.Size = new System.Drawing.Size(75, 23);
-            this.bInsert.TabIndex = 3;
-            this.bInsert.Text = "OK";
+            this.bOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.bOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.bOK.Location = new System.Drawing.Point(156, 300);
+            this.bOK.Name = "bOK";
+            this.bOK.Size = new System.Drawing.Size(75, 23);
+            this.bOK.TabIndex = 3;
+            this.bOK.Text = "OK";
             // 
             // groupLayout
             // 
@@ -394,24 +394,24 @@ namespace quavitra {
             this.labelHorizontalAlign.TabIndex = 0;
             this.labelHorizontalAlign.Text = "Horizontal alignment:";
             // 
-            // groupTable
+            // groupBorders
             // 
-            this.groupTable.Controls.Add(this.label2);
-            this.groupTable.Controls.Add(this.colorPickerBorderColor);
-            this.groupTable.Location = new System.Drawing.Point(8, 147);
-            this.groupTable.Name = "groupTable";
-            this.groupTable.Size = new System.Drawing.Size(384, 66);
-            this.groupTable.TabIndex = 1;
-            this.groupTable.TabStop = false;
-            this.groupTable.Text = "Borders";
+            this.groupBorders.Controls.Add(this.labelBorderColor);
+            this.groupBorders.Controls.Add(this.colorPickerBorderColor);
+            this.groupBorders.Location = new System.Drawing.Point(8, 147);
+            this.groupBorders.Name = "groupBorders";
+            this.groupBorders.Size = new System.Drawing.Size(384, 66);
+            this.groupBorders.TabIndex = 1;
+            this.groupBorders.TabStop = false;
+            this.groupBorders.Text = "Borders";
             // 
-            // label2
+            // labelBorderColor
             // 
-            this.label2.Location = new System.Drawing.Point(8, 27);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(56, 23);
-            this.label2.TabIndex = 2;
-            this.label2.Text = "Color:";
+            this.labelBorderColor.Location = new System.Drawing.Point(8, 27);
+            this.labelBorderColor.Name = "labelBorderColor";
+            this.labelBorderColor.Size = new System.Drawing.Size(56, 23);
+            this.labelBorderColor.TabIndex = 2;
+            this.labelBorderColor.Text = "Color:";
             // 
             // colorPickerBorderColor
             // 
@@ -481,16 +481,16 @@ namespace quavitra {
             // 
             // TableCellPropertyForm
             // 
-            this.AcceptButton = this.bInsert;
+            this.AcceptButton = this.bOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.bCancel;
             this.ClientSize = new System.Drawing.Size(402, 335);
             this.Controls.Add(this.bHelp);
             this.Controls.Add(this.groupBackground);
-            this.Controls.Add(this.groupTable);
+            this.Controls.Add(this.groupBorders);
             this.Controls.Add(this.groupLayout);
-            this.Controls.Add(this.bInsert);
+            this.Controls.Add(this.bOK);
             this.Controls.Add(this.bCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.CNetHelpProvider.SetHelpKeyword(this, "TableCellPropertyForm.htm");
@@ -510,7 +510,7 @@ namespace quavitra {
             this.groupPercentPixelHeight.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.numericWidth)).EndInit();
             this.groupPercentPixelWidth.ResumeLayout(false);
-            this.groupTable.ResumeLayout(false);
+            this.groupBorders.ResumeLayout(false);
             this.groupBackground.ResumeLayout(false);
             this.ResumeLayout(false);
 
