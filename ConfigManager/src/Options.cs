@@ -52,8 +52,7 @@ namespace ConfigManager
             get { return (Hotkeys)this["Hotkeys"]; }
             set { this["Hotkeys"] = value; }
         }
-        [
-ConfigurationProperty("ImageSize")]
+        [ConfigurationProperty("ImageSize")]
         public ImageSize ImageSizeConfig
         {
             get { return (ImageSize)this["ImageSize"]; }
@@ -131,14 +130,13 @@ ConfigurationProperty("ImageSize")]
             }
             // First throws when no Options entry exists; the caller ignores that.
             XElement section = doc.Root.Descendants("section").Where(item => item.Attribute("name")!=null && item.Attribute("name").Value == "Options").First();
-            string correctvt = string.Format("ConfigManager.Options, ConfigManager, Version={0}, Culture=neutral, PublicKeyToken={1}",
+            string correctType = string.Format("ConfigManager.Options, ConfigManager, Version={0}, Culture=neutral, PublicKeyToken={1}",
                 Assembly.GetExecutingAssembly().GetName().Version, GetPublicKeyToken(Assembly.GetExecutingAssembly().GetName().GetPublicKeyToken()));
-            var attr = section.Attribute("type").Value;
             // The file is written only when the text differs, so an up-to-date file is left
             // untouched.
-            if (attr != correctvt)
+            if (section.Attribute("type").Value != correctType)
             {
-                section.Attribute("type").Value = correctvt;
+                section.Attribute("type").Value = correctType;
                 doc.Save(file);
             }
         }
