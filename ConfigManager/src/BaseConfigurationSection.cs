@@ -14,8 +14,8 @@ public abstract class BaseConfigurationSection<T> : ConfigurationSection
     public static T Open( string fileName ) {
         Configuration config = GetConfig( fileName );
         if ( config.Sections[typeof( T ).Name] == null ) {
-            T Targetsec = new T();
-            config.Sections.Add( typeof( T ).Name, Targetsec );
+            T targetSection = new T();
+            config.Sections.Add( typeof( T ).Name, targetSection );
 
             // Full mode writes every property, including defaults, so the file shows all settings
             // after the first open.
@@ -30,8 +30,8 @@ public abstract class BaseConfigurationSection<T> : ConfigurationSection
     /// </summary>
     public void Save( string fileName ) {
         Configuration config = GetConfig( fileName );
-        T Targetsec = (T)config.Sections[typeof( T ).Name];
-        CopyProperties( this, Targetsec );
+        T targetSection = (T)config.Sections[typeof( T ).Name];
+        CopyProperties( this, targetSection );
 
         config.Save( ConfigurationSaveMode.Full );
     }
